@@ -1,0 +1,1231 @@
+using System;
+using System.Xml;
+using System.Collections;
+using System.Web;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Plf.Ramco.WebCallout.Interface;
+
+namespace wcasswcatt_
+{
+    public class wcasswcattdetadl : IILBO, IContext, IIlboCallOut
+    {
+        #region "IILBO Methods"
+
+        public IControl GetControl(string sControlID)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public string GetDataItem(string sLinkID, string sDataItemName, long nInstance)
+        {
+            try
+            {
+                string sDataItemValue = "";
+                return sDataItemValue;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("ep_ui_prf : GetDataItem(" +
+                    "sLinkID = \"" + sLinkID +
+                    "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+
+        }
+
+        public void SetDataItem(string sLinkID, string sDataItemName, long nInstance, string sValue)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("ep_ui_prf : SetDataItem(" +
+                    "sLinkID = \"" + sLinkID +
+                    "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance +
+                    ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+        public void UpdateScreenData(string sTabName, XmlNode nodeScreenInfo)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("ep_ui_prf : UpdateScreenData(" +
+                    "sTabName = \"" + sTabName +
+                    "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public IGlobalVariable GetVariable(string sVariable)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+        public bool PerformTask(string sControlID, string sEventName, string sEventDetails, out string sTargetURL)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("ep_ui_prf : PerformTask(" +
+                    "sControlID = \"" + sControlID + "\"," +
+                    "  sEventName = \"" + sEventName +
+                    "\", sEventDetails = \"" + sEventDetails +
+                    "\")", "ILBO0009", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public long GetDataItemInstances(string sLinkID, string sDataItemName)
+        {
+            try
+            {
+                long nInstances = 1;
+                return nInstances;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(" +
+                    "sLinkID = \"" + sLinkID +
+                    "\", sDataItemName = \"" + sDataItemName +
+                    "\")", "ILBO0006", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool PreProcess1()
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("ep_ui_prf : PreProcess1()", "ILBO0011", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool PreProcess2()
+        {
+            bool bRetValue;
+            try
+            {
+                bRetValue = true;
+                return bRetValue;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("ep_ui_prf : PreProcess2()", "ILBO0012", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool PreProcess3()
+        {
+            bool bRetValue;
+            try
+            {
+                bRetValue = true;
+                return bRetValue;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("ep_ui_prf : PreProcess3()", "ILBO0013", exx.Message);
+                throw new Exception(exx.Message, exx);
+
+            }
+        }
+        public void ResetControls()
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("ep_ui_prf : ResetControls()", "ILBO0002", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void GetScreenData(string sTabName, XmlNode nodeScreenInfo)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("ep_ui_prf : GetScreenData(" +
+                    "sTabName = \"" + sTabName +
+                    "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
+                throw new Exception(exx.Message, exx);
+
+            }
+        }
+
+
+        public void GetTaskData(string sTabName, string sTaskName, XmlNode nodeScreenInfo)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("ep_ui_prf : GetTaskData(" +
+                    "sTabName = \"" + sTabName +
+                    "\", sTaskName = \"" + sTaskName +
+                    "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public string GetDisplayURL(string sTabName)
+        {
+            try
+            {
+                string sReturn = "";
+                return sReturn;
+            }
+            catch (Exception exx)
+            {
+
+                FillMessageObject("ep_ui_prf : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void SetContextValue(string sContextName, object sContextValue)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+
+                FillMessageObject("ep_ui_prf : SetContextValue(" +
+                    "sContextName = \"" + sContextName +
+                    "\", sContextValue = " + sContextValue +
+                    ")", "ILBO0015", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public object GetContextValue(string sContextName)
+        {
+            try
+            {
+                bool bReturn;
+                bReturn = true;
+                return bReturn;
+            }
+            catch (Exception exx)
+            {
+
+                FillMessageObject("ep_ui_prf : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+        #endregion
+
+        #region IContext Methods
+
+        public bool Constructor_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool Constructor_After_AddViewInfo(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool Constructor_After_InitializeControls(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool Constructor_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void InitializeControls_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : InitializeControls()", "ILBO0001", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void InitializeControls_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : InitializeControls()", "ILBO0001", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void InitializeControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+        {
+            try
+            {
+            }
+            catch (Exception exx1)
+            {
+                FillMessageObject("wcasswcattdetadl : InitializeControls()", "ILBO0001", exx1.Message);
+                throw new Exception(exx1.Message, exx1);
+            }
+        }
+
+        public void ResetControls_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : ResetControls()", "ILBO0002", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void ResetControls_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : ResetControls()", "ILBO0002", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void ResetControls_ErrHdlr(ref Hashtable htContextItems, ref Exception exx)
+        {
+            try
+            {
+            }
+            catch (Exception exx1)
+            {
+                FillMessageObject("wcasswcattdetadl : ResetControls()", "ILBO0002", exx1.Message);
+                throw new Exception(exx1.Message, exx1);
+            }
+        }
+
+        public void AddViewInfo_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : AddViewInfo()", "ILBO0003", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void AddViewInfo_After_Context(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : AddViewInfo()", "ILBO0003", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void AddViewInfo_End(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : AddViewInfo()", "ILBO0003", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void AddViewInfo_ErrHdlr(ref Hashtable htContextItems, ref ISessionManager ISManager, ref IContext ISMContext, ref Exception exx)
+        {
+            try
+            {
+            }
+            catch (Exception exx1)
+            {
+                FillMessageObject("wcasswcattdetadl : AddViewInfo()", "ILBO0003", exx1.Message);
+                throw new Exception(exx1.Message, exx1);
+            }
+        }
+
+        public IControl GetControl_Start(ref Hashtable htContextItems, ref string sControlID)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public IControl GetControl_End(ref Hashtable htContextItems, ref string sControlID)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public IControl GetControl_ErrHdlr(ref Hashtable htContextItems, ref string sControlID, ref Exception exx)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception exx1)
+            {
+                FillMessageObject("wcasswcattdetadl : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", exx1.Message);
+                throw new Exception(exx1.Message, exx1);
+            }
+        }
+
+        public string GetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+        {
+            try
+            {
+                string sReturn = "";
+                return sReturn;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : GetDataItem(" +
+                    "sLinkID = \"" + sLinkID +
+                    "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
+
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public string GetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems)
+        {
+            try
+            {
+                string sReturn = "";
+                return sReturn;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : GetDataItem(" +
+                    "sLinkID = \"" + sLinkID +
+                    "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
+
+                throw new Exception(exx.Message, exx);
+            }
+
+        }
+
+        public string GetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref Hashtable htContextItems, ref Exception exx)
+        {
+            try
+            {
+                string sReturn = "";
+                return sReturn;
+            }
+            catch (Exception exx1)
+            {
+                FillMessageObject("wcasswcattdetadl : GetDataItem(" +
+                    "sLinkID = \"" + sLinkID +
+                    "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance + ")", "ILBO0005", exx1.Message);
+
+                throw new Exception(exx1.Message, exx1);
+            }
+        }
+
+        public long GetDataItemInstances_Start(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
+        {
+            try
+            {
+                long nInstances = 1;
+                return nInstances;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : GetDataItemInstances(" +
+                    "sLinkID = \"" + sLinkID +
+                    "\", sDataItemName = \"" + sDataItemName +
+                    "\")", "ILBO0006", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public long GetDataItemInstances_End(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems)
+        {
+            try
+            {
+                long nInstances = 1;
+                return nInstances;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : GetDataItemInstances(" +
+                    "sLinkID = \"" + sLinkID +
+                    "\", sDataItemName = \"" + sDataItemName +
+                    "\")", "ILBO0006", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public long GetDataItemInstances_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref Hashtable htContextItems, ref Exception exx)
+        {
+            try
+            {
+                long nInstances = 1;
+                return nInstances;
+            }
+            catch (Exception exx1)
+            {
+                FillMessageObject("wcasswcattdetadl : GetDataItemInstances(" +
+                    "sLinkID = \"" + sLinkID +
+                    "\", sDataItemName = \"" + sDataItemName +
+                    "\")", "ILBO0006", exx1.Message);
+                throw new Exception(exx1.Message, exx1);
+            }
+        }
+
+        public void SetDataItem_Start(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : SetDataItem(" +
+                    "sLinkID = \"" + sLinkID +
+                    "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance +
+                    ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void SetDataItem_End(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : SetDataItem(" +
+                    "sLinkID = \"" + sLinkID +
+                    "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance +
+                    ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void SetDataItem_ErrHdlr(ref string sLinkID, ref string sDataItemName, ref long nInstance, ref string sValue, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+            }
+            catch (Exception exx1)
+            {
+                FillMessageObject("wcasswcattdetadl : SetDataItem(" +
+                    "sLinkID = \"" + sLinkID +
+                    "\", sDataItemName = \"" + sDataItemName +
+                    "\", nInstance = " + nInstance +
+                    ", sValue = \"" + sValue + "\")", "ILBO0007", exx1.Message);
+                throw new Exception(exx1.Message, exx1);
+            }
+        }
+
+        public IGlobalVariable GetVariable(ref string sVariable, ref Hashtable htContextItems)
+        {
+            try
+            {
+                return null;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool PerformTask_Start(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PerformTask(" +
+                   "sControlID = \"" + sControlID + "\"," +
+                   "  sEventName = \"" + sEventName +
+                   "\", sEventDetails = \"" + sEventDetails +
+                   "\")", "ILBO0009", exx.Message);
+                return false;
+            }
+        }
+
+        public bool PerformTask_After_Context(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PerformTask(" +
+                   "sControlID = \"" + sControlID + "\"," +
+                   "  sEventName = \"" + sEventName +
+                   "\", sEventDetails = \"" + sEventDetails +
+                   "\")", "ILBO0009", exx.Message);
+                return false;
+            }
+        }
+
+        public bool PerformTask_Before_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PerformTask(" +
+                  "sControlID = \"" + sControlID + "\"," +
+                  "  sEventName = \"" + sEventName +
+                  "\", sEventDetails = \"" + sEventDetails +
+                  "\")", "ILBO0009", exx.Message);
+                return false;
+            }
+        }
+
+        public bool PerformTask_After_ExecuteService(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PerformTask(" +
+                  "sControlID = \"" + sControlID + "\"," +
+                  "  sEventName = \"" + sEventName +
+                  "\", sEventDetails = \"" + sEventDetails +
+                  "\")", "ILBO0009", exx.Message);
+                return false;
+            }
+        }
+
+        public bool PerformTask_End(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PerformTask(" +
+                      "sControlID = \"" + sControlID + "\"," +
+                      "  sEventName = \"" + sEventName +
+                      "\", sEventDetails = \"" + sEventDetails +
+                      "\")", "ILBO0009", exx.Message);
+                return false;
+            }
+        }
+
+        public bool PerformTask_ErrHdlr(string sControlID, string sEventName, string sEventDetails, out string sTargetURL, ref Hashtable htContextItems, ref Exception ex)
+        {
+            sTargetURL = "";
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PerformTask(" +
+                   "sControlID = \"" + sControlID + "\"," +
+                   "  sEventName = \"" + sEventName +
+                   "\", sEventDetails = \"" + sEventDetails +
+                   "\")", "ILBO0009", exx.Message);
+                return false;
+            }
+        }
+
+        public void UpdateScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : UpdateScreenData(" +
+                    "sTabName = \"" + sTabName +
+                    "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void UpdateScreenData_Inside_SelectCase_TabName(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : UpdateScreenData(" +
+                    "sTabName = \"" + sTabName +
+                    "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void UpdateScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : UpdateScreenData(" +
+                    "sTabName = \"" + sTabName +
+                    "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void UpdateScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : UpdateScreenData(" +
+                    "sTabName = \"" + sTabName +
+                    "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool PreProcess1_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PreProcess1()", "ILBO0011", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool PreProcess1_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PreProcess1()", "ILBO0011", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool PreProcess1_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PreProcess1()", "ILBO0011", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool PreProcess2_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PreProcess2()", "ILBO0012", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PreProcess1()", "ILBO0011", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool PreProcess2_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PreProcess2()", "ILBO0012", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool PreProcess2_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PreProcess2()", "ILBO0012", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool PreProcess3_Start(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PreProcess3()", "ILBO0013", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool PreProcess3_After_ExecuteService(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PreProcess1()", "ILBO0011", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool PreProcess3_End(ref Hashtable htContextItems)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PreProcess3()", "ILBO0013", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool PreProcess3_ErrHdlr(ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : PreProcess3()", "ILBO0013", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
+        {
+            try
+            {
+                object bReturn = null;
+                return bReturn;
+
+            }
+            catch (Exception exx)
+            {
+
+                FillMessageObject("wcasswcattdetadl : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public object GetContextValue_End(ref string sContextName, ref Hashtable htContextItems)
+        {
+            try
+            {
+                object bReturn = null;
+                return bReturn;
+
+            }
+            catch (Exception exx)
+            {
+
+                FillMessageObject("wcasswcattdetadl : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public object GetContextValue_ErrHdlr(ref string sContextName, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+                object bReturn = null;
+                return bReturn;
+            }
+            catch (Exception exx)
+            {
+
+                FillMessageObject("wcasswcattdetadl : GetContextValue(sContextName = \"" + sContextName + "\")", "ILBO0014", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void SetContextValue_Start(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+
+                FillMessageObject("wcasswcattdetadl : SetContextValue(" +
+                    "sContextName = \"" + sContextName +
+                    "\", sContextValue = " + sContextValue +
+                    ")", "ILBO0015", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void SetContextValue_End(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems)
+        {
+            try
+            {
+
+            }
+            catch (Exception exx)
+            {
+
+                FillMessageObject("wcasswcattdetadl : SetContextValue(" +
+                    "sContextName = \"" + sContextName +
+                    "\", sContextValue = " + sContextValue +
+                    ")", "ILBO0015", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void SetContextValue_ErrHdlr(ref string sContextName, ref object sContextValue, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+
+                FillMessageObject("wcasswcattdetadl : SetContextValue(" +
+                    "sContextName = \"" + sContextName +
+                    "\", sContextValue = " + sContextValue +
+                    ")", "ILBO0015", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void GetScreenData_Start(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+
+                FillMessageObject("wcasswcattdetadl : GetScreenData(" +
+                    "sTabName = \"" + sTabName +
+                    "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
+                throw new Exception(exx.Message, exx);
+
+            }
+        }
+
+        public void GetScreenData_End(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+
+                FillMessageObject("wcasswcattdetadl : GetScreenData(" +
+                    "sTabName = \"" + sTabName +
+                    "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
+                throw new Exception(exx.Message, exx);
+
+            }
+        }
+
+        public void GetScreenData_ErrHdlr(ref string sTabName, ref XmlNode nodeScreenInfo, ref Hashtable htContextItems, ref Exception ex)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+
+                FillMessageObject("wcasswcattdetadl : GetScreenData(" +
+                    "sTabName = \"" + sTabName +
+                    "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
+                throw new Exception(exx.Message, exx);
+
+            }
+        }
+
+        public void GetTaskData_Start(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : GetTaskData(" +
+                    "sTabName = \"" + sTabName +
+                    "\", sTaskName = \"" + sTaskName +
+                    "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+
+        public void GetTaskData_End(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : GetTaskData(" +
+                    "sTabName = \"" + sTabName +
+                    "\", sTaskName = \"" + sTaskName +
+                    "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public void GetTaskData_ErrHdlr(ref string sTabName, ref string sTaskName, ref XmlNode nodeScreenInfo, ref Exception ex)
+        {
+            try
+            {
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : GetTaskData(" +
+                    "sTabName = \"" + sTabName +
+                    "\", sTaskName = \"" + sTaskName +
+                    "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public string GetDisplayURL_Start(ref string sTabName)
+        {
+            try
+            {
+                string sReturn = "";
+                return sReturn;
+            }
+            catch (Exception exx)
+            {
+
+                FillMessageObject("wcasswcattdetadl : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public string GetDisplayURL_End(ref string sTabName)
+        {
+            try
+            {
+                string sReturn = "";
+                return sReturn;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public string GetDisplayURL_ErrHdlr(ref string sTabName, ref Exception ex)
+        {
+            try
+            {
+                string sReturn = "";
+                return sReturn;
+            }
+            catch (Exception exx)
+            {
+
+                FillMessageObject("wcasswcattdetadl : GetDisplayURL(sTabName = \"" + sTabName + "\")", "ILBO0018", exx.Message);
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool ExecuteService_Start(ref string sServiceName)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
+
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool ExecuteService_End(ref string sServiceName)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx)
+            {
+                FillMessageObject("wcasswcattdetadl : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx.Message);
+
+                throw new Exception(exx.Message, exx);
+            }
+        }
+
+        public bool ExecuteService_ErrHdlr(ref string sServiceName, ref Exception ex)
+        {
+            try
+            {
+                return true;
+            }
+            catch (Exception exx1)
+            {
+                FillMessageObject("wcasswcattdetadl : ExecuteService(sServiceName = \"" + sServiceName + "\")", "ILBO0019", exx1.Message);
+
+                throw new Exception(exx1.Message, exx1);
+            }
+        }
+
+        #endregion
+
+        public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
+        {
+            try
+            {
+                //< Do not edit this portion of code >                
+                ISessionManager ISManager = ((ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"]);
+                IMessage IMsg = ISManager.GetMessageObject();
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+            }
+            catch (Exception)
+            {
+            }
+        }
+    }
+}
