@@ -2,8 +2,8 @@ using System;
 using System.Xml;
 using System.Web;
 using System.Collections;
-using Norvano.VW.RT.Web.Controls;
-using Norvano.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
 
 namespace wcasswcatt_
 {
@@ -14,7 +14,7 @@ namespace wcasswcatt_
 	/// Each failure is logged through FillMessageObject with an ILBO code shared by all stages of
 	/// one hook, then rethrown or turned into false.
 	/// </summary>
-	public class wcasswcattfacdtadl : IILBO,IContext, Plf.Norvano.WebCallout.Interface.IIlboCallOut
+	public class wcasswcattfacdtadl : IILBO,IContext, Plf.Ramco.WebCallout.Interface.IIlboCallOut
 	{
 		public IControl GetControl(string sControlID)
 		{
