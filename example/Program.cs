@@ -6,7 +6,6 @@ using System;
 using System.Collections;
 using System.Reflection;
 using System.Xml;
-using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Plf.Ramco.WebCallout.Interface;
 
