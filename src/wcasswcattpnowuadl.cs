@@ -45,20 +45,10 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                // string.Concat(object[]) is used because nInstance is a long. Each element is
-                // turned into text and null elements become empty text. Example: sLinkID "L1",
-                // sDataItemName "qty" and nInstance 2 give ep_ui_prf : GetDataItem(sLinkID = "L1",
-                // sDataItemName = "qty", nInstance = 2).
-                object[] objArgs = new object[7];
-                objArgs[0] = "ep_ui_prf : GetDataItem(sLinkID = \"";
-                objArgs[1] = sLinkID;
-                objArgs[2] = "\", sDataItemName = \"";
-                objArgs[3] = sDataItemName;
-                objArgs[4] = "\", nInstance = ";
-                objArgs[5] = nInstance;
-                objArgs[6] = ")";
-
-                FillMessageObject(string.Concat(objArgs), "ILBO0005", ex.Message);
+                // nInstance is concatenated as a number, and a null argument becomes empty text.
+                // Example: sLinkID "L1", sDataItemName "qty" and nInstance 2 give ep_ui_prf :
+                // GetDataItem(sLinkID = "L1", sDataItemName = "qty", nInstance = 2).
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -71,18 +61,7 @@ namespace wcasswcatt_
             {
                 // sValue is written into the message text as it is, so the full value entered on
                 // the screen ends up in the session message list.
-                object[] objArgs = new object[9];
-                objArgs[0] = "ep_ui_prf : SetDataItem(sLinkID = \"";
-                objArgs[1] = sLinkID;
-                objArgs[2] = "\", sDataItemName = \"";
-                objArgs[3] = sDataItemName;
-                objArgs[4] = "\", nInstance = ";
-                objArgs[5] = nInstance;
-                objArgs[6] = ", sValue = \"";
-                objArgs[7] = sValue;
-                objArgs[8] = "\")";
-
-                FillMessageObject(string.Concat(objArgs), "ILBO0007", ex.Message);
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -95,14 +74,7 @@ namespace wcasswcatt_
             {
                 // OuterXml puts the whole screen-info node into the message, so a large node gives
                 // a long message.
-                string[] strArrays = new string[5];
-                strArrays[0] = "ep_ui_prf : UpdateScreenData(sTabName = \"";
-                strArrays[1] = sTabName;
-                strArrays[2] = "\", nodeScreenInfo =\"";
-                strArrays[3] = nodeScreenInfo.OuterXml;
-                strArrays[4] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0010", ex.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -135,16 +107,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[7];
-                strArrays[0] = "ep_ui_prf : PerformTask(sControlID = \"";
-                strArrays[1] = sControlID;
-                strArrays[2] = "\",  sEventName = \"";
-                strArrays[3] = sEventName;
-                strArrays[4] = "\", sEventDetails = \"";
-                strArrays[5] = sEventDetails;
-                strArrays[6] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0009", ex.Message);
+                FillMessageObject("ep_ui_prf : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -157,14 +120,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[5];
-                strArrays[0] = "ep_ui_prf : GetDataItemInstances(sLinkID = \"";
-                strArrays[1] = sLinkID;
-                strArrays[2] = "\", sDataItemName = \"";
-                strArrays[3] = sDataItemName;
-                strArrays[4] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0006", ex.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -222,14 +178,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[5];
-                strArrays[0] = "ep_ui_prf : GetScreenData(sTabName = \"";
-                strArrays[1] = sTabName;
-                strArrays[2] = "\", nodeScreenInfo = \"";
-                strArrays[3] = nodeScreenInfo.OuterXml;
-                strArrays[4] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0016", ex.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -240,16 +189,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[7];
-                strArrays[0] = "ep_ui_prf : GetTaskData(sTabName = \"";
-                strArrays[1] = sTabName;
-                strArrays[2] = "\", sTaskName = \"";
-                strArrays[3] = sTaskName;
-                strArrays[4] = "\",  nodeScreenInfo = \"";
-                strArrays[5] = nodeScreenInfo.OuterXml;
-                strArrays[6] = "\" )";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0017", ex.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -274,14 +214,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                object[] objArgs = new object[5];
-                objArgs[0] = "ep_ui_prf : SetContextValue(sContextName = \"";
-                objArgs[1] = sContextName;
-                objArgs[2] = "\", sContextValue = ";
-                objArgs[3] = sContextValue;
-                objArgs[4] = ")";
-
-                FillMessageObject(string.Concat(objArgs), "ILBO0015", ex.Message);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -531,16 +464,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                object[] objArgs = new object[7];
-                objArgs[0] = "wcasswcattpnowuadl : GetDataItem(sLinkID = \"";
-                objArgs[1] = sLinkID;
-                objArgs[2] = "\", sDataItemName = \"";
-                objArgs[3] = sDataItemName;
-                objArgs[4] = "\", nInstance = ";
-                objArgs[5] = nInstance;
-                objArgs[6] = ")";
-
-                FillMessageObject(string.Concat(objArgs), "ILBO0005", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -552,16 +476,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                object[] objArgs = new object[7];
-                objArgs[0] = "wcasswcattpnowuadl : GetDataItem(sLinkID = \"";
-                objArgs[1] = sLinkID;
-                objArgs[2] = "\", sDataItemName = \"";
-                objArgs[3] = sDataItemName;
-                objArgs[4] = "\", nInstance = ";
-                objArgs[5] = nInstance;
-                objArgs[6] = ")";
-
-                FillMessageObject(string.Concat(objArgs), "ILBO0005", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -573,16 +488,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                object[] objArgs = new object[7];
-                objArgs[0] = "wcasswcattpnowuadl : GetDataItem(sLinkID = \"";
-                objArgs[1] = sLinkID;
-                objArgs[2] = "\", sDataItemName = \"";
-                objArgs[3] = sDataItemName;
-                objArgs[4] = "\", nInstance = ";
-                objArgs[5] = nInstance;
-                objArgs[6] = ")";
-
-                FillMessageObject(string.Concat(objArgs), "ILBO0005", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -594,14 +500,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[5];
-                strArrays[0] = "wcasswcattpnowuadl : GetDataItemInstances(sLinkID = \"";
-                strArrays[1] = sLinkID;
-                strArrays[2] = "\", sDataItemName = \"";
-                strArrays[3] = sDataItemName;
-                strArrays[4] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0006", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
 
@@ -614,14 +513,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[5];
-                strArrays[0] = "wcasswcattpnowuadl : GetDataItemInstances(sLinkID = \"";
-                strArrays[1] = sLinkID;
-                strArrays[2] = "\", sDataItemName = \"";
-                strArrays[3] = sDataItemName;
-                strArrays[4] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0006", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -633,14 +525,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[5];
-                strArrays[0] = "wcasswcattpnowuadl : GetDataItemInstances(sLinkID = \"";
-                strArrays[1] = sLinkID;
-                strArrays[2] = "\", sDataItemName = \"";
-                strArrays[3] = sDataItemName;
-                strArrays[4] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0006", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -652,18 +537,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                object[] objArgs = new object[9];
-                objArgs[0] = "wcasswcattpnowuadl : SetDataItem(sLinkID = \"";
-                objArgs[1] = sLinkID;
-                objArgs[2] = "\", sDataItemName = \"";
-                objArgs[3] = sDataItemName;
-                objArgs[4] = "\", nInstance = ";
-                objArgs[5] = nInstance;
-                objArgs[6] = ", sValue = \"";
-                objArgs[7] = sValue;
-                objArgs[8] = "\")";
-
-                FillMessageObject(string.Concat(objArgs), "ILBO0007", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -676,18 +550,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                object[] objArgs = new object[9];
-                objArgs[0] = "wcasswcattpnowuadl : SetDataItem(sLinkID = \"";
-                objArgs[1] = sLinkID;
-                objArgs[2] = "\", sDataItemName = \"";
-                objArgs[3] = sDataItemName;
-                objArgs[4] = "\", nInstance = ";
-                objArgs[5] = nInstance;
-                objArgs[6] = ", sValue = \"";
-                objArgs[7] = sValue;
-                objArgs[8] = "\")";
-
-                FillMessageObject(string.Concat(objArgs), "ILBO0007", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -703,18 +566,7 @@ namespace wcasswcatt_
             }
             catch (Exception exx)
             {
-                object[] objArgs = new object[9];
-                objArgs[0] = "wcasswcattpnowuadl : SetDataItem(sLinkID = \"";
-                objArgs[1] = sLinkID;
-                objArgs[2] = "\", sDataItemName = \"";
-                objArgs[3] = sDataItemName;
-                objArgs[4] = "\", nInstance = ";
-                objArgs[5] = nInstance;
-                objArgs[6] = ", sValue = \"";
-                objArgs[7] = sValue;
-                objArgs[8] = "\")";
-
-                FillMessageObject(string.Concat(objArgs), "ILBO0007", exx.Message);
+                FillMessageObject("wcasswcattpnowuadl : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -746,16 +598,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[7];
-                strArrays[0] = "wcasswcattpnowuadl : PerformTask(sControlID = \"";
-                strArrays[1] = sControlID;
-                strArrays[2] = "\",  sEventName = \"";
-                strArrays[3] = sEventName;
-                strArrays[4] = "\", sEventDetails = \"";
-                strArrays[5] = sEventDetails;
-                strArrays[6] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0009", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -772,16 +615,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[7];
-                strArrays[0] = "wcasswcattpnowuadl : PerformTask(sControlID = \"";
-                strArrays[1] = sControlID;
-                strArrays[2] = "\",  sEventName = \"";
-                strArrays[3] = sEventName;
-                strArrays[4] = "\", sEventDetails = \"";
-                strArrays[5] = sEventDetails;
-                strArrays[6] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0009", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -794,16 +628,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[7];
-                strArrays[0] = "wcasswcattpnowuadl : PerformTask(sControlID = \"";
-                strArrays[1] = sControlID;
-                strArrays[2] = "\",  sEventName = \"";
-                strArrays[3] = sEventName;
-                strArrays[4] = "\", sEventDetails = \"";
-                strArrays[5] = sEventDetails;
-                strArrays[6] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0009", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -820,16 +645,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[7];
-                strArrays[0] = "wcasswcattpnowuadl : PerformTask(sControlID = \"";
-                strArrays[1] = sControlID;
-                strArrays[2] = "\",  sEventName = \"";
-                strArrays[3] = sEventName;
-                strArrays[4] = "\", sEventDetails = \"";
-                strArrays[5] = sEventDetails;
-                strArrays[6] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0009", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -842,16 +658,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[7];
-                strArrays[0] = "wcasswcattpnowuadl : PerformTask(sControlID = \"";
-                strArrays[1] = sControlID;
-                strArrays[2] = "\",  sEventName = \"";
-                strArrays[3] = sEventName;
-                strArrays[4] = "\", sEventDetails = \"";
-                strArrays[5] = sEventDetails;
-                strArrays[6] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0009", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", ex.Message);
                 return false;
             }
         }
@@ -867,16 +674,7 @@ namespace wcasswcatt_
             }
             catch (Exception exx)
             {
-                string[] strArrays = new string[7];
-                strArrays[0] = "wcasswcattpnowuadl : PerformTask(sControlID = \"";
-                strArrays[1] = sControlID;
-                strArrays[2] = "\",  sEventName = \"";
-                strArrays[3] = sEventName;
-                strArrays[4] = "\", sEventDetails = \"";
-                strArrays[5] = sEventDetails;
-                strArrays[6] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0009", exx.Message);
+                FillMessageObject("wcasswcattpnowuadl : PerformTask(sControlID = \"" + sControlID + "\",  sEventName = \"" + sEventName + "\", sEventDetails = \"" + sEventDetails + "\")", "ILBO0009", exx.Message);
                 return false;
             }
         }
@@ -887,14 +685,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[5];
-                strArrays[0] = "wcasswcattpnowuadl : UpdateScreenData(sTabName = \"";
-                strArrays[1] = sTabName;
-                strArrays[2] = "\", nodeScreenInfo =\"";
-                strArrays[3] = nodeScreenInfo.OuterXml;
-                strArrays[4] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0010", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -909,14 +700,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[5];
-                strArrays[0] = "wcasswcattpnowuadl : UpdateScreenData(sTabName = \"";
-                strArrays[1] = sTabName;
-                strArrays[2] = "\", nodeScreenInfo =\"";
-                strArrays[3] = nodeScreenInfo.OuterXml;
-                strArrays[4] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0010", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -927,14 +711,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[5];
-                strArrays[0] = "wcasswcattpnowuadl : UpdateScreenData(sTabName = \"";
-                strArrays[1] = sTabName;
-                strArrays[2] = "\", nodeScreenInfo =\"";
-                strArrays[3] = nodeScreenInfo.OuterXml;
-                strArrays[4] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0010", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -945,14 +722,7 @@ namespace wcasswcatt_
             }
             catch (Exception exx)
             {
-                string[] strArrays = new string[5];
-                strArrays[0] = "wcasswcattpnowuadl : UpdateScreenData(sTabName = \"";
-                strArrays[1] = sTabName;
-                strArrays[2] = "\", nodeScreenInfo =\"";
-                strArrays[3] = nodeScreenInfo.OuterXml;
-                strArrays[4] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0010", exx.Message);
+                FillMessageObject("wcasswcattpnowuadl : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1147,16 +917,9 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                object[] objArgs = new object[5];
-                objArgs[0] = "wcasswcattpnowuadl : SetContextValue(sContextName = \"";
-                objArgs[1] = sContextName;
-                objArgs[2] = "\", sContextValue = ";
-                // The context value is an object. Concat writes its ToString() text into the
+                // The context value is an object. Concatenation writes its ToString() text into the
                 // message, and a null value adds nothing.
-                objArgs[3] = sContextValue;
-                objArgs[4] = ")";
-
-                FillMessageObject(string.Concat(objArgs), "ILBO0015", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1167,14 +930,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                object[] objArgs = new object[5];
-                objArgs[0] = "wcasswcattpnowuadl : SetContextValue(sContextName = \"";
-                objArgs[1] = sContextName;
-                objArgs[2] = "\", sContextValue = ";
-                objArgs[3] = sContextValue;
-                objArgs[4] = ")";
-
-                FillMessageObject(string.Concat(objArgs), "ILBO0015", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1185,14 +941,7 @@ namespace wcasswcatt_
             }
             catch (Exception exx)
             {
-                object[] objArgs = new object[5];
-                objArgs[0] = "wcasswcattpnowuadl : SetContextValue(sContextName = \"";
-                objArgs[1] = sContextName;
-                objArgs[2] = "\", sContextValue = ";
-                objArgs[3] = sContextValue;
-                objArgs[4] = ")";
-
-                FillMessageObject(string.Concat(objArgs), "ILBO0015", exx.Message);
+                FillMessageObject("wcasswcattpnowuadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1203,14 +952,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[5];
-                strArrays[0] = "wcasswcattpnowuadl : GetScreenData(sTabName = \"";
-                strArrays[1] = sTabName;
-                strArrays[2] = "\", nodeScreenInfo = \"";
-                strArrays[3] = nodeScreenInfo.OuterXml;
-                strArrays[4] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0016", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1221,14 +963,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[5];
-                strArrays[0] = "wcasswcattpnowuadl : GetScreenData(sTabName = \"";
-                strArrays[1] = sTabName;
-                strArrays[2] = "\", nodeScreenInfo = \"";
-                strArrays[3] = nodeScreenInfo.OuterXml;
-                strArrays[4] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0016", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1239,14 +974,7 @@ namespace wcasswcatt_
             }
             catch (Exception exx)
             {
-                string[] strArrays = new string[5];
-                strArrays[0] = "wcasswcattpnowuadl : GetScreenData(sTabName = \"";
-                strArrays[1] = sTabName;
-                strArrays[2] = "\", nodeScreenInfo = \"";
-                strArrays[3] = nodeScreenInfo.OuterXml;
-                strArrays[4] = "\")";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0016", exx.Message);
+                FillMessageObject("wcasswcattpnowuadl : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1260,16 +988,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[7];
-                strArrays[0] = "wcasswcattpnowuadl : GetTaskData(sTabName = \"";
-                strArrays[1] = sTabName;
-                strArrays[2] = "\", sTaskName = \"";
-                strArrays[3] = sTaskName;
-                strArrays[4] = "\",  nodeScreenInfo = \"";
-                strArrays[5] = nodeScreenInfo.OuterXml;
-                strArrays[6] = "\" )";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0017", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1280,16 +999,7 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                string[] strArrays = new string[7];
-                strArrays[0] = "wcasswcattpnowuadl : GetTaskData(sTabName = \"";
-                strArrays[1] = sTabName;
-                strArrays[2] = "\", sTaskName = \"";
-                strArrays[3] = sTaskName;
-                strArrays[4] = "\",  nodeScreenInfo = \"";
-                strArrays[5] = nodeScreenInfo.OuterXml;
-                strArrays[6] = "\" )";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0017", ex.Message);
+                FillMessageObject("wcasswcattpnowuadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -1300,16 +1010,7 @@ namespace wcasswcatt_
             }
             catch (Exception exx)
             {
-                string[] strArrays = new string[7];
-                strArrays[0] = "wcasswcattpnowuadl : GetTaskData(sTabName = \"";
-                strArrays[1] = sTabName;
-                strArrays[2] = "\", sTaskName = \"";
-                strArrays[3] = sTaskName;
-                strArrays[4] = "\",  nodeScreenInfo = \"";
-                strArrays[5] = nodeScreenInfo.OuterXml;
-                strArrays[6] = "\" )";
-
-                FillMessageObject(string.Concat(strArrays), "ILBO0017", exx.Message);
+                FillMessageObject("wcasswcattpnowuadl : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
