@@ -1098,12 +1098,12 @@ namespace wcasswcatt_
                 // The cast assumes the session slot holds an ISessionManager. A missing slot gives
                 // null, and the next line then throws a NullReferenceException, which the empty
                 // catch absorbs.
-                ISessionManager sm = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage m = sm.GetMessageObject();
+                ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
                 // Argument order is error number, error text, then the method description, an
                 // empty string and "5". The method description is built by the caller and includes
                 // the hook's argument values.
-                m.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (Exception)
             {

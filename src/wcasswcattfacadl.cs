@@ -1441,10 +1441,10 @@ namespace wcasswcatt_
 				// The session must hold an object under the key "SessionManager" that implements
 				// ISessionManager. If there is no current HTTP context, no session, or no such
 				// entry, this line throws, and the catch below swallows it.
-				Ramco.VW.RT.Web.Core.ISessionManager sessionManger=(Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+				Ramco.VW.RT.Web.Core.ISessionManager sessionManager=(Ramco.VW.RT.Web.Core.ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
 				// The message object comes from the session manager on every call, so each
 				// recorded error lands in the message list of the current user's session.
-				Ramco.VW.RT.Web.Core.IMessage iMsg=sessionManger.GetMessageObject();
+				Ramco.VW.RT.Web.Core.IMessage iMsg=sessionManager.GetMessageObject();
 				// The first three values are the error code, the exception text and a label naming
 				// the failing method with its arguments. Null arguments in that label appear as
 				// empty text, because C# string concatenation treats null as empty.

@@ -1113,9 +1113,9 @@ namespace wcasswcatt_
             {
                 // The direct cast fails if the session entry is not an ISessionManager, and that
                 // failure is dropped by the catch below.
-                ISessionManager myRepository = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
-                IMessage Message = myRepository.GetMessageObject();
-                Message.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+                ISessionManager ISManager = (ISessionManager)System.Web.HttpContext.Current.Session["SessionManager"];
+                IMessage IMsg = ISManager.GetMessageObject();
+                IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
             catch (System.Exception)
             {

@@ -528,11 +528,11 @@ namespace wcasswcatt_
         // "SessionManager" key. With no current request, no session, or no such entry, this line
         // throws, and the empty catch below swallows it. Reporting an error therefore never raises
         // a second exception.
-        ISessionManager gISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-        IMessage gIMsg = gISManager.GetMessageObject();
+        ISessionManager ISManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
+        IMessage IMsg = ISManager.GetMessageObject();
         // The error code comes first, then the exception text and the method label. The empty
         // string and "5" are passed unchanged on every call.
-        gIMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+        IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
       }
       catch (Exception ex)
       { }
