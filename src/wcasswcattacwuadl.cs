@@ -1576,7 +1576,7 @@ namespace wcasswcatt_
                 // "SessionManager", so this method only logs while a request with session state is
                 // in progress. Outside one, or if the entry is absent, the lookup fails, the catch
                 // below swallows the failure, and no message is recorded.
-                IMessage IMsg = (IMessage)(ISM.GetMessageObject());
+                IMessage IMsg = ISM.GetMessageObject();
                 // The message object is fetched from the session manager on every call rather than
                 // held in a field, so each message lands in the list for the session of the
                 // current request.

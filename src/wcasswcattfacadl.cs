@@ -1448,7 +1448,7 @@ namespace wcasswcatt_
 				// The first three values are the error code, the exception text and a label naming
 				// the failing method with its arguments. Null arguments in that label appear as
 				// empty text, because C# string concatenation treats null as empty.
-				iMsg.AddMessage(sErrNumber, @sErrMessage, @sMethod, string.Empty,"5");
+				iMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty,"5");
 			}
 			catch(Exception)
 			{

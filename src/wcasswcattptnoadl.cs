@@ -534,7 +534,7 @@ namespace wcasswcatt_
         // string and "5" are passed unchanged on every call.
         IMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
       }
-      catch (Exception ex)
+      catch (Exception)
       { }
     }
   }
