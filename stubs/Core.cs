@@ -46,11 +46,11 @@ namespace Ramco.VW.RT.Web.Core
 
     /// <summary>
     /// The session's message list. The hooks pass the error number, the error text, the method
-    /// description, an empty string and "5".
+    /// description, an empty string and the information type "5", which is a defect.
     /// </summary>
     public interface IMessage
     {
-        void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sDetail, string sSeverity);
+        void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sDetail, string sInformationType);
     }
 
     /// <summary>

@@ -15,9 +15,9 @@ namespace Ramco.VW.RT.Web.Core
     {
         public readonly List<string[]> Entries = new List<string[]>();
 
-        public void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sDetail, string sSeverity)
+        public void AddMessage(string sErrNumber, string sErrMessage, string sMethod, string sDetail, string sInformationType)
         {
-            Entries.Add(new string[] { sErrNumber, sErrMessage, sMethod, sDetail, sSeverity });
+            Entries.Add(new string[] { sErrNumber, sErrMessage, sMethod, sDetail, sInformationType });
         }
     }
 
