@@ -917,8 +917,8 @@ namespace wcasswcatt_
             }
             catch (Exception ex)
             {
-                // The context value is an object. Concatenation writes its ToString() text into the
-                // message, and a null value adds nothing.
+                // The context value is an object. Concatenation writes its ToString() text into
+                // the message, and a null value adds nothing.
                 FillMessageObject("wcasswcattpnowuadl : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
